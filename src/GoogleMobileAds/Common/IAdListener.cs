@@ -1,0 +1,16 @@
+/*
+ * Internal callbacks fired as an ad's state changes; only a failed load carries data, a message
+ * string.
+ */
+using GoogleMobileAds.Api;
+
+namespace GoogleMobileAds.Common {
+    internal interface IAdListener {
+        void FireAdLoaded();
+        void FireAdFailedToLoad(string message);
+        void FireAdOpened();
+        void FireAdClosing();
+        void FireAdClosed();
+        void FireAdLeftApplication();
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * On every resume from pause, calls a static full-screen ad method on an Android Java class.
+ */
+using UnityEngine;
+
+public class fsBtn : MonoBehaviour
+{
+
+	public void OnApplicationPause(bool pauseStatus)
+	{
+		if (pauseStatus == false){
+			using(var obj2 = new AndroidJavaClass("com.ralmetor.mylibrary.cylabex")){
+				obj2.CallStatic("showGoodAdFullScreen");
+			}
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class idou30_hasi : MonoBehaviour
+{
+	public Camera now1;
+	public Camera go1;
+	public AudioClip SE1;
+	
+	//マウスクリック
+	void OnMouseDown()
+	{
+		FlagManager.Instance.flags[127]=true;
+			// カメラ切替
+			now1.enabled = false;
+			go1.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot (SE1);
+	}
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+
+public class idou30_oku : MonoBehaviour
+
+{
+	public Camera now1;
+	public Camera go1;
+	public Camera go2;
+	
+	//マウスクリック
+	void OnMouseDown()
+	{
+		//もしもflags[121]が立っていたらgo2に進む
+		if(FlagManager.Instance.flags[121])
+		{
+			// カメラ切替
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+		}
+		else
+		{
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+		}
+		
+		
+	}
+	
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public class idou30_pot : MonoBehaviour
+
+{
+	public Camera now1;
+	public Camera go1;
+	public Camera go2;
+	public AudioClip SE;
+	
+	//マウスクリック
+	void OnMouseDown()
+	{
+		//もしもflags[84]が立っていたらgo2に進む
+		if(FlagManager.Instance.flags[84])
+		{
+			// カメラ切替
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot (SE);
+
+
+		}
+		else
+		{
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot (SE);
+		}
+		
+		
+	}
+	
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class idou30_r : MonoBehaviour
+{
+	public Camera now1;
+	public Camera go1;
+	public Camera go2;
+	public AudioClip SE1;
+	
+	//マウスクリック
+	void OnMouseDown()
+	{
+		//もしもflags[81]が立っていたらgo2に進む
+		if(FlagManager.Instance.flags[81])
+		{
+			// カメラ切替
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot (SE1);
+
+
+		}
+		else
+		{
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot (SE1);
+		}
+		
+		
+	}
+}

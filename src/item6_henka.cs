@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public class item6_henka : MonoBehaviour
+{
+    public Texture suuji0;
+    public Texture suuji1;
+    public Texture suuji2;
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (FlagManager.Instance.flags[85] && FlagManager.Instance.flags[108] && FlagManager.Instance.flags[83])
+        {
+            GetComponent<Renderer>().material.mainTexture = suuji2;
+        }
+        else if (FlagManager.Instance.flags[85] && FlagManager.Instance.flags[108] && FlagManager.Instance.flags[83]==false)
+        {
+            GetComponent<Renderer>().material.mainTexture = suuji1;
+        }
+        else if (FlagManager.Instance.flags[85] && FlagManager.Instance.flags[108] == false && FlagManager.Instance.flags[83] == false)
+        {
+            GetComponent<Renderer>().material.mainTexture = suuji0;
+        }
+
+    }
+}

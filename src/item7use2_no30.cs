@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class item7use2_no30 : MonoBehaviour
+{
+    public Camera now1;
+    public Camera go1;
+    public AudioClip SE1;
+
+    void OnMouseDown()
+    {
+        if (FlagManager.Instance.flags[17]==true)
+        {
+            FlagManager.Instance.flags[108] = true;
+            now1.enabled = false;
+            go1.enabled = true;
+            GetComponent<AudioSource>().PlayOneShot(SE1);
+        }
+    }
+
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+
+public class no30_01kesi1 : MonoBehaviour
+{
+    public GameObject mo1;//映像1
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (FlagManager.Instance.flags[113] == true)
+        {
+            mo1.GetComponent<Renderer>().enabled = false;
+        }
+    }
+}

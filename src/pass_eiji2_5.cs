@@ -1,0 +1,60 @@
+using UnityEngine;
+
+public class pass_eiji2_5 : MonoBehaviour
+{
+
+	public Texture suuji0, suuji1, suuji2, suuji3, suuji4, suuji5, suuji6, suuji7, suuji8, suuji9, suuji10, suuji11, suuji12;
+	public AudioClip SE;
+
+	// Use this for initialization
+	void Start ()
+	{
+		this.GetComponent <Renderer> ().material.mainTexture = suuji0;
+	}
+	
+	void OnMouseDown ()
+	{
+		if (this.GetComponent <Renderer> ().material.mainTexture == suuji0) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji1;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji1) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji2;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji2) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji3;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji3) {
+			FlagManager.Instance.flags [102] = true;
+			this.GetComponent <Renderer> ().material.mainTexture = suuji4;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji4) {
+			FlagManager.Instance.flags [102] = false;
+			this.GetComponent <Renderer> ().material.mainTexture = suuji5;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji5) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji6;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji6) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji7;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji7) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji8;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji8) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji9;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji9) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji10;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji10) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji11;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji11) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji12;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		} else if (this.GetComponent <Renderer> ().material.mainTexture == suuji12) {
+			this.GetComponent <Renderer> ().material.mainTexture = suuji0;
+			this.GetComponent <AudioSource> ().PlayOneShot (SE);
+		}
+	}
+}
