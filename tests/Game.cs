@@ -26,17 +26,20 @@ public abstract class Game : IDisposable
 			Directory.Delete (Application.persistentDataPath, true);
 	}
 
-	// スクリプトを Renderer と AudioSource のついたオブジェクトに載せ、公開フィールドを新しいもので埋める
-	protected static T Make<T> (string name = null) where T : MonoBehaviour, new()
+	// スクリプトを Renderer と AudioSource のついたオブジェクトに載せ、公開フィールドを新しいもので埋める。
+	// 映っているのは now1 のカメラだけ
+	protected static T Make<T> () where T : MonoBehaviour, new()
 	{
-		var go = new GameObject (name ?? typeof (T).Name);
+		var go = new GameObject (typeof (T).Name);
 		go.AddComponent<Renderer> ();
 		go.AddComponent<AudioSource> ();
 		var script = go.AddComponent<T> ();
 		foreach (var field in typeof (T).GetFields ().Where (f => f.GetValue (script) == null)) {
-			if (field.FieldType == typeof (Camera))
-				field.SetValue (script, new GameObject (field.Name).AddComponent<Camera> ());
-			else if (field.FieldType == typeof (GameObject))
+			if (field.FieldType == typeof (Camera)) {
+				var camera = new GameObject (field.Name).AddComponent<Camera> ();
+				camera.enabled = field.Name == "now1";
+				field.SetValue (script, camera);
+			} else if (field.FieldType == typeof (GameObject))
 				field.SetValue (script, Shown (field.Name));
 			else if (field.FieldType == typeof (Texture))
 				field.SetValue (script, new Texture (field.Name));

@@ -128,8 +128,6 @@ public class RoomTests : Game
 		var about = Make<aboutitem> ();
 		var about2 = Make<aboutitem2> ();
 		var close = Make<camera_close> ();
-		foreach (var camera in new [] { about.item1_1, about.item1_2, about2.item1_2 })
-			camera.enabled = false;
 		flags [1] = flags [11] = flags [78] = true;
 		Tap (about);
 		Assert.True (about.item1_1.enabled);
@@ -149,7 +147,6 @@ public class RoomTests : Game
 	public void NothingSelectedOpensNoCloseUp ()
 	{
 		var about = Make<aboutitem> ();
-		about.item1_1.enabled = false;
 		flags [1] = flags [78] = true;
 		Tap (about);
 		Assert.False (about.item1_1.enabled || flags [31]);

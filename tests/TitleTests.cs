@@ -46,7 +46,6 @@ public class TitleTests : Game
 		var close = Make<config_close> ();
 		close.camera01 = open.camera01;
 		close.save1 = save.save1;
-		open.camera01.enabled = false;
 		Frames (0.25f);
 		Assert.False (Visible (save.save1));
 		Tap (open);
