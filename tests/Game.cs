@@ -75,5 +75,19 @@ public abstract class Game : IDisposable
 	// 最後に鳴った効果音の名前
 	protected static string Sound (Component c) => c.GetComponent<AudioSource> ().playedOneShots.LastOrDefault ()?.name;
 
+	// 動かしている間に表示されたもの（電話の Java 呼び出しなど）
+	protected static string Printed (Action act)
+	{
+		var was = Console.Out;
+		var printed = new StringWriter ();
+		Console.SetOut (printed);
+		try {
+			act ();
+		} finally {
+			Console.SetOut (was);
+		}
+		return printed.ToString ();
+	}
+
 	protected static T Field<T> (object script, string name) => (T)script.GetType ().GetField (name).GetValue (script);
 }
