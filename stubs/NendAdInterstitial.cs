@@ -1,20 +1,18 @@
 // Stand-in for the nend plugin's interstitial ad (NendUnityPlugin.AD), not the real service: no ad is
 // fetched or shown. It prints and keeps its loads, shows and Finish.
 using System;
-using System.Collections.Generic;
 
 namespace NendUnityPlugin.AD
 {
 	public class NendAdInterstitial
 	{
 		public static readonly NendAdInterstitial Instance = new NendAdInterstitial ();
-		public readonly List<string> loads = new List<string> ();
-		public int shownCount;
+		public int loadCount, shownCount;
 		public bool finished;
 
 		public void Load (string apiKey, string spotId)
 		{
-			loads.Add (apiKey + "/" + spotId);
+			loadCount++;
 			Console.WriteLine ("Nend: interstitial loaded for " + apiKey + "/" + spotId);
 		}
 

@@ -151,13 +151,13 @@ public class EndingAndAdTests : Game
 	public void FullScreenAdsShowFromNendOrUnityAdsWhenReady ()
 	{
 		var nend = NendAdInterstitial.Instance;
-		int loads = nend.loads.Count, shown = nend.shownCount, unity = Advertisement.shownCount;
+		int loads = nend.loadCount, shown = nend.shownCount, unity = Advertisement.shownCount;
 		var save = Make<ad_nend_inta_save> ();
 		var either = Make<unity_nend_ad> ();
 		Tap (either);
 		Assert.Equal (shown + 1, nend.shownCount);
 		Frames (0.25f);
-		Assert.Equal (loads + 1, nend.loads.Count);
+		Assert.Equal (loads + 1, nend.loadCount);
 		Tap (save);
 		Assert.Equal (shown + 2, nend.shownCount);
 		Tap (either);

@@ -21,16 +21,12 @@ namespace GoogleMobileAds.Api
 	{
 		// 最後に作られたバナー（ホストが状態を見るため）
 		public static BannerView last { get; private set; }
-		public readonly string adUnitId;
-		public readonly AdPosition position;
 		public bool loaded { get; private set; }
 		public bool shown { get; private set; } = true;
 		public bool destroyed { get; private set; }
 
 		public BannerView (string adUnitId, AdSize adSize, AdPosition position)
 		{
-			this.adUnitId = adUnitId;
-			this.position = position;
 			last = this;
 			Say ("created for " + adUnitId + " at " + position);
 		}

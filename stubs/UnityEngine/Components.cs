@@ -37,7 +37,6 @@ namespace UnityEngine
 
 	public class AudioSource : Behaviour
 	{
-		public AudioClip clip;
 		public bool isPlaying { get; private set; }
 		// PlayOneShot で鳴らしたクリップ（鳴らした順）
 		public readonly List<AudioClip> playedOneShots = new List<AudioClip> ();
