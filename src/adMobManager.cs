@@ -1,6 +1,6 @@
 /*
- * Owns one smart banner at the top of the screen. Start creates and loads it, then hides it at
- * once, and other scripts call viewAdmob or hideAdmob to toggle it.
+ * Owns one smart banner at the top of the screen. Awake creates and loads it, then hides it at
+ * once, and other scripts call viewAdmob or hideAdmob to toggle it. It is destroyed with the manager.
  */
 using UnityEngine;
 
@@ -29,13 +29,13 @@ public class adMobManager : MonoBehaviour
 	{
 			bannerView.Show();
 	}
-	private void Start()
+	private void Awake()
 	{
 			RequestBanner();
 			hideAdmob();
 	}
 
-	void OnApplicationQuit()
+	void OnDestroy()
 	{
 			bannerView.Destroy();
 	}

@@ -130,20 +130,21 @@ public class EndingAndAdTests : Game
 	[Fact]
 	public void BannerIsLoadedHiddenShownAndDestroyedOnQuit ()
 	{
-		var manager = Make<adMobManager> ();
+		// 表示するスクリプトが管理者より先に始まっても、バナーはもうある
 		Make<admob_on> ();
-		flags [104] = true;
-		Frames (0.25f);
+		Make<adMobManager> ();
 		var banner = BannerView.last;
 		Assert.True (banner.loaded);
 		Assert.False (banner.shown);
-		Make<admob_on> ();
-		flags [104] = false;
 		Frames (0.25f);
 		Assert.True (banner.shown);
 		Tap (Make<admob_off> ());
 		Assert.False (banner.shown);
-		manager.gameObject.SendMessage ("OnApplicationQuit");
+		Make<admob_on> ();
+		flags [104] = true;
+		Frames (0.25f);
+		Assert.False (banner.shown);
+		PlayerLoop.Reset ();
 		Assert.True (banner.destroyed);
 	}
 

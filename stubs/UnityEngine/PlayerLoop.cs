@@ -59,8 +59,10 @@ namespace UnityEngine
 				return;
 			scene.Remove (go);
 			go.destroyed = true;
-			foreach (var c in go.components)
+			foreach (var c in go.components) {
+				(c as MonoBehaviour)?.Call ("OnDestroy", null);
 				c.destroyed = true;
+			}
 		}
 
 		static MonoBehaviour[] Behaviours ()
