@@ -94,6 +94,13 @@ public class LockTests : Game
 		Assert.True (check.now1.enabled);
 		Assert.False (check.go1.enabled);
 
+		var shapes = Make<zukei3botan> ();
+		for (int flag = 54; flag <= 59; flag++)
+			flags [flag] = true;
+		Tap (shapes);
+		Assert.Equal ("SE2", Sound (shapes));
+		Assert.False (shapes.go1.enabled);
+
 		var safe = Make<zo_kinkobotan> ();
 		flags [60] = flags [61] = flags [62] = true;
 		Tap (safe);
