@@ -28,7 +28,7 @@ public class idou29_card : MonoBehaviour {
 			go2.enabled = false;
 			go4.enabled = false;
 			go3.enabled = true;
-		} else if (FlagManager.Instance.flags [110] == true && FlagManager.Instance.flags [111] == false && FlagManager.Instance.flags [112] == false && FlagManager.Instance.flags [84] == false) {
+		} else if (FlagManager.Instance.flags [110] != FlagManager.Instance.flags [111] && FlagManager.Instance.flags [112] == false && FlagManager.Instance.flags [84] == false) {
 			now1.enabled = false;
 			go1.enabled = false;
 			go3.enabled = false;

@@ -12,7 +12,7 @@ public Texture suuji3;
 	{
 		//////////////////////////3つ////////////////////////」
 	 	if (FlagManager.Instance.flags[94] &&
-	 		FlagManager.Instance.flags[82]  &&
+	 		FlagManager.Instance.flags[89]  &&
 	 		FlagManager.Instance.flags[95]  &&
 	 		FlagManager.Instance.flags[96] )
 	 	{
@@ -23,7 +23,7 @@ public Texture suuji3;
 
 		/////////2つ////////
 	 	if (FlagManager.Instance.flags[94] &&
-	 		FlagManager.Instance.flags[82] &&
+	 		FlagManager.Instance.flags[89] &&
 	 		FlagManager.Instance.flags[95] &&
 	 		FlagManager.Instance.flags[96] == false
 	 		)
@@ -33,7 +33,7 @@ public Texture suuji3;
 		
 		
 	 	if (FlagManager.Instance.flags[94] &&
-	 		FlagManager.Instance.flags[82] &&
+	 		FlagManager.Instance.flags[89] &&
 	 		FlagManager.Instance.flags[95] == false &&
 	 		FlagManager.Instance.flags[96] ==false
 	 		)
@@ -43,7 +43,7 @@ public Texture suuji3;
 
 		 //////////////1つ/////////
 	 	if (FlagManager.Instance.flags[94] &&
-	 		FlagManager.Instance.flags[82] == false &&
+	 		FlagManager.Instance.flags[89] == false &&
 	 		FlagManager.Instance.flags[95] == false &&
 	 		FlagManager.Instance.flags[96] == false
 	 		)

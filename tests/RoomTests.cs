@@ -42,6 +42,17 @@ public class RoomTests : Game
 	}
 
 	[Fact]
+	public void CardShowsItsFirstStepWhicheverBatteryCameFirst ()
+	{
+		flags [20] = true;
+		Tap (Make<item8get_denti2> ());
+		var card = Make<idou29_card> ();
+		Tap (card);
+		Assert.True (card.go2.enabled);
+		Assert.False (card.now1.enabled || card.go1.enabled);
+	}
+
+	[Fact]
 	public void ButtonsHideOnPressAndShowAgainOnRelease ()
 	{
 		var press = Make<botan_seigyo5> ();
@@ -170,6 +181,21 @@ public class RoomTests : Game
 		flags [21] = true;
 		Frames (0.25f);
 		Assert.False (Visible (gone.item01) || Visible (gone.saku01));
+	}
+
+	[Fact]
+	public void ItemTenCounterStepsOnlyForItemTenPieces ()
+	{
+		var count = Make<item10_henka> ();
+		Tap (Make<item10get2_no25> ());
+		Frames (0.25f);
+		Assert.Same (count.suuji0, Face (count));
+		Tap (Make<item2get4_no26> ());
+		Frames (0.25f);
+		Assert.Same (count.suuji0, Face (count));
+		Tap (Make<item10get_no30> ());
+		Frames (0.25f);
+		Assert.Same (count.suuji1, Face (count));
 	}
 
 	[Fact]
