@@ -22,9 +22,12 @@ public class gameriset : MonoBehaviour {
 	void OnApplicationPause(bool pauseStatus) {
 
         // On resume, the player class and activity are looked up again rather than reused, so the
-        // call receives the activity that is current at that moment.
+        // call receives the activity that is current at that moment. The earlier handles are released first.
         if (!pauseStatus)
         {
+            unityPlayer?.Dispose();
+            activity?.Dispose();
+            plugin?.Dispose();
             unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
             activity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
             plugin = new AndroidJavaClass("jp.basicinc.gamefeat.android.unity.GameFeatUnityPlugin");
