@@ -9,8 +9,8 @@ public class fsBtn : MonoBehaviour
 	public void OnApplicationPause(bool pauseStatus)
 	{
 		if (pauseStatus == false){
-			using(var obj2 = new AndroidJavaClass("com.ralmetor.mylibrary.cylabex")){
-				obj2.CallStatic("showGoodAdFullScreen");
+			using(var plugin = new AndroidJavaClass("com.ralmetor.mylibrary.cylabex")){
+				plugin.CallStatic("showGoodAdFullScreen");
 			}
 		}
 	}

@@ -21,9 +21,9 @@ public class uniad_goodad : MonoBehaviour {
 			Advertisement.Show ();
 		} else
 		{
-			using(var obj2 = new AndroidJavaClass("com.ralmetor.mylibrary.cylabex"))
+			using(var plugin = new AndroidJavaClass("com.ralmetor.mylibrary.cylabex"))
 			{
-				obj2.CallStatic("showGoodAdFullScreen");
+				plugin.CallStatic("showGoodAdFullScreen");
 			
 			}
 		}
