@@ -6,8 +6,7 @@ public class item4use2_no29 : MonoBehaviour
 
     void OnMouseDown()
     {
-        bool test = true;
-        if (FlagManager.Instance.flags[14] == test && FlagManager.Instance.flags[106] == false)
+        if (FlagManager.Instance.flags[14] == true && FlagManager.Instance.flags[106] == false)
         {
             FlagManager.Instance.flags[106] = true;
             FlagManager.Instance.flags[24] = true;
