@@ -7,7 +7,6 @@
  * while no group flag in that range is already set.
  */
 using UnityEngine;
-using GoogleMobileAds.Api;
 /// <summary>
 /// Holds no state of its own besides the camera references. All progress it reads and writes lives
 /// in FlagManager.Instance.flags, so any other script that changes those flags changes what the

@@ -8,7 +8,6 @@ public class gameriset : MonoBehaviour {
 
 	AndroidJavaClass plugin = null;
 	AndroidJavaClass unityPlayer = null;
-	AndroidJavaClass gfAppController = null;
 	AndroidJavaObject activity = null;
 	
 	// Use this for initialization
