@@ -1,4 +1,4 @@
-// Jobs 17-21: timed scenes, endings, ads and leaving the app.
+// Timed scenes, endings, ads and leaving the app.
 using NendUnityPlugin.AD;
 using GoogleMobileAds.Api;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// Jobs 12-16: number, shape, colour, letter, statue and safe locks.
+// Number, shape, colour, letter, statue and safe locks.
 using System;
 using System.Linq;
 using System.Reflection;

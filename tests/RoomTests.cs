@@ -1,4 +1,4 @@
-// Jobs 7-11: moving between views, taking, selecting, inspecting and using items.
+// Moving between views, taking, selecting, inspecting and using items.
 using System.Linq;
 using UnityEngine;
 using Xunit;

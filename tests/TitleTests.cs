@@ -1,4 +1,4 @@
-// Jobs 1-6: new game, save, continue, language, music, links.
+// New game, save, continue, language, music, links.
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
